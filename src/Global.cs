@@ -65,10 +65,10 @@ namespace Setup
             get { return _isRegistrationCheckedOnline; }
             set { _isRegistrationCheckedOnline = value; }
         }
-        /// <summary>   True if is label configuration saved. </summary>
+        /// <summary>   True if the label configuration has been saved. </summary>
         static bool _isLabelConfigSaved;
-        /// <summary>   Gets/Sets a value indicating whether the is label configuration saved. </summary>
-        /// <value> True if is label configuration saved, false if not. </value>
+        /// <summary>   Gets/Sets a value indicating whether the label configuration has been saved. </summary>
+        /// <value> True if the label configuration has been saved, false if not. </value>
         public static bool IsLabelConfigSaved
         {
             // Starts false each run, so the saved state is not remembered across restarts by this
